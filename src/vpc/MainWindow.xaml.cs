@@ -33,9 +33,9 @@ namespace vpc
             SetSelectedButton(TraitsButton);
             MainContentControl.Content = new TraitsPage();
         }
-        private void SplashScreen_Click(object sender, RoutedEventArgs e)
+        private void CreditsButton_Click(object sender, RoutedEventArgs e)
         {
-            SetSelectedButton(SplashScreen);
+            SetSelectedButton(CreditsButton);
             MainContentControl.Content = new SplashScreen();
         }
 
@@ -52,7 +52,7 @@ namespace vpc
             GeneralButton.Tag = null;
             WeaponButton.Tag = null;
             TraitsButton.Tag = null;
-            SplashScreen.Tag = null;
+            CreditsButton.Tag = null;
 
             // 選択されたボタンにSelectedのタグを追加
             selectedButton.Tag = "Selected";
