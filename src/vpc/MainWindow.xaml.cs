@@ -62,10 +62,8 @@ namespace vpc
         {
             if (sender is RadioButton radioButton)
             {
-                var content = radioButton.Tag.ToString();
-
                 // Tagを使って説明文を変更
-                switch (content)
+                switch (radioButton.Tag.ToString())
                 {
                     case "handling.meta":
                         DescriptionTextBlock.Text = "車両のハンドリング設定を定義します。";
